@@ -80,11 +80,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v203
             set { this._OrientCisloFO = value; }
         }
 
-        /// <summary>
-        /// The numbers in this attribute are passed in the reverse order compared with the other
-        /// TextValidation uses in this file.
-        /// </summary>
-        [TextValidation(20, 10, false)]
+        [TextValidation(10, 20, false)]
         public string lbl_CisloFO
         {
             get { return this._lbl_CisloFO; }
@@ -602,7 +598,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v203
             set { this._OrientCisloPO = value; }
         }
 
-        [TextValidation(20, 10, false)]
+        [TextValidation(10, 20, false)]
         public string lbl_CisloPO
         {
             get { return this._lbl_CisloPO; }
@@ -740,7 +736,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v203
             set { this._OrientacneCislo2PO = value; }
         }
 
-        [TextValidation(20, 10, false)]
+        [TextValidation(10, 20, false)]
         public string lbl_Cislo2PO
         {
             get { return this._lbl_Cislo2PO; }

@@ -780,11 +780,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v203
             set { this._Stat2POItemName = value; }
         }
 
-        /// <summary>
-        /// Okres2PO passes false to NonCodeListValidation, whereas OkresPO in the first company
-        /// address passes true.
-        /// </summary>
-        [NonCodeListValidation(false)]
+        [NonCodeListValidation(true)]
         public string Okres2PO
         {
             get { return this._Okres2PO; }

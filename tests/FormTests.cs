@@ -115,7 +115,7 @@ public class FormTests
         secondAddress.Okres2PO = "";
         phone.CisloTelPO = "0900 123 456 789";
 
-        Assert.Equal(new[] { "CisloTelPO", "ICOPO", "MenoStatutPO", "Okres2PO" }, SortedKeys(form));
+        Assert.Equal(new[] { "CisloTelPO", "ICOPO", "MenoStatutPO" }, SortedKeys(form));
     }
 
     [Fact]
